@@ -13,10 +13,10 @@ namespace FontAwesome.WPF.Fakes
     public class StubIFlippable : StubBase<IFlippable>, IFlippable
     {
         /// <summary>Sets the stub of IFlippable.FlipOrientation()</summary>
-        public FakesDelegates.Func<FontAwesome.WPF.FlipOrientation> FlipOrientationGet;
+        public FakesDelegates.Func<global::FontAwesome.WPF.FlipOrientation> FlipOrientationGet;
 
         /// <summary>Sets the stub of IFlippable.FlipOrientation()</summary>
-        public FakesDelegates.Action<FontAwesome.WPF.FlipOrientation> FlipOrientationSetFlipOrientation;
+        public FakesDelegates.Action<global::FontAwesome.WPF.FlipOrientation> FlipOrientationSetFlipOrientation;
 
         /// <summary>Initializes a new instance of the <see cref="StubIFlippable" /> class.</summary>
         public StubIFlippable()
@@ -29,21 +29,21 @@ namespace FontAwesome.WPF.Fakes
             // The backing field is attached only when neither delegate is set and the behavior
             // supplies a starting value, so a delegate a test assigned is never overwritten.
             var instanceBehavior = ((IStub)this).InstanceBehavior;
-            FontAwesome.WPF.FlipOrientation fieldValue_FlipOrientation;
+            global::FontAwesome.WPF.FlipOrientation fieldValue_FlipOrientation;
             if ((this.FlipOrientationSetFlipOrientation == null)
                     && (this.FlipOrientationGet == null)
                     && instanceBehavior.TryGetValue(this, out fieldValue_FlipOrientation))
             {
                 // Getter and setter share one holder, so a value written through the setter is
                 // what the next read returns.
-                var holder_FlipOrientation = new StubValueHolder<FontAwesome.WPF.FlipOrientation>(fieldValue_FlipOrientation);
+                var holder_FlipOrientation = new StubValueHolder<global::FontAwesome.WPF.FlipOrientation>(fieldValue_FlipOrientation);
                 this.FlipOrientationGet = holder_FlipOrientation.GetGetter();
                 this.FlipOrientationSetFlipOrientation = holder_FlipOrientation.GetSetter();
             }
         }
 
         /// <summary>Gets or sets a value that indicates if the flippable element is flipped horizontally or vertically.</summary>
-        FontAwesome.WPF.FlipOrientation FontAwesome.WPF.IFlippable.FlipOrientation
+        global::FontAwesome.WPF.FlipOrientation global::FontAwesome.WPF.IFlippable.FlipOrientation
         {
             get
             {
@@ -55,7 +55,7 @@ namespace FontAwesome.WPF.Fakes
                 {
                     // The observer gets a delegate bound to this property so a recorded call can
                     // be replayed against the stub.
-                    var callEntered = (FakesDelegates.Func<FontAwesome.WPF.FlipOrientation>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<FontAwesome.WPF.FlipOrientation>), this, typeof(IFlippable), "FlipOrientation", true, typeof(FontAwesome.WPF.FlipOrientation));
+                    var callEntered = (FakesDelegates.Func<global::FontAwesome.WPF.FlipOrientation>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::FontAwesome.WPF.FlipOrientation>), this, typeof(IFlippable), "FlipOrientation", true, typeof(global::FontAwesome.WPF.FlipOrientation));
                     observer.Enter(typeof(IFlippable), callEntered);
                 }
 
@@ -69,7 +69,7 @@ namespace FontAwesome.WPF.Fakes
 
                 // With no getter, the instance behavior decides the result, for example a default
                 // value or a thrown exception.
-                return ((IStub)this).InstanceBehavior.Result<StubIFlippable, FontAwesome.WPF.FlipOrientation>(this, "FontAwesome.WPF.IFlippable.get_FlipOrientation");
+                return ((IStub)this).InstanceBehavior.Result<StubIFlippable, global::FontAwesome.WPF.FlipOrientation>(this, "FontAwesome.WPF.IFlippable.get_FlipOrientation");
             }
             set
             {
@@ -77,7 +77,7 @@ namespace FontAwesome.WPF.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    var callEntered = (FakesDelegates.Action<FontAwesome.WPF.FlipOrientation>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<FontAwesome.WPF.FlipOrientation>), this, typeof(IFlippable), "FlipOrientation", false, typeof(FontAwesome.WPF.FlipOrientation));
+                    var callEntered = (FakesDelegates.Action<global::FontAwesome.WPF.FlipOrientation>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::FontAwesome.WPF.FlipOrientation>), this, typeof(IFlippable), "FlipOrientation", false, typeof(global::FontAwesome.WPF.FlipOrientation));
                     observer.Enter(typeof(IFlippable), callEntered, value);
                 }
 

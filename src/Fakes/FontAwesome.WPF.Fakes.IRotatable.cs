@@ -43,7 +43,7 @@ namespace FontAwesome.WPF.Fakes
         }
 
         /// <summary>Gets or sets the rotation angle of rotatable element.</summary>
-        double FontAwesome.WPF.IRotatable.Rotation
+        double global::FontAwesome.WPF.IRotatable.Rotation
         {
             get
             {

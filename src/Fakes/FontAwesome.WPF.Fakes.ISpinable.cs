@@ -66,7 +66,7 @@ namespace FontAwesome.WPF.Fakes
         }
 
         /// <summary>Gets or sets a value that indicates the spinning operating.</summary>
-        bool FontAwesome.WPF.ISpinable.Spin
+        bool global::FontAwesome.WPF.ISpinable.Spin
         {
             get
             {
@@ -117,7 +117,7 @@ namespace FontAwesome.WPF.Fakes
         }
 
         /// <summary>Gets or sets the value that indicates how long take to complete one rotation.</summary>
-        double FontAwesome.WPF.ISpinable.SpinDuration
+        double global::FontAwesome.WPF.ISpinable.SpinDuration
         {
             get
             {

@@ -1,10 +1,10 @@
+using System;
+using FontAwesome.WPF.Fakes;
+using Microsoft.QualityTools.Testing.Fakes;
+using Xunit;
+
 namespace FontAwesome.WPF.Tests
 {
-    using System;
-    using FontAwesome.WPF.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes;
-    using Xunit;
-
     /// <summary>
     /// Shims of the library's attributes inside a ShimsContext, as a test author uses them.
     /// </summary>

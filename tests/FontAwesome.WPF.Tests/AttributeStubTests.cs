@@ -1,9 +1,9 @@
+using System;
+using FontAwesome.WPF.Fakes;
+using Xunit;
+
 namespace FontAwesome.WPF.Tests
 {
-    using System;
-    using FontAwesome.WPF.Fakes;
-    using Xunit;
-
     /// <summary>
     /// Stubs of the library's attributes, which are classes: a delegate, then the real member, then the behavior.
     /// </summary>

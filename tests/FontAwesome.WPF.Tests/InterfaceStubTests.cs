@@ -1,11 +1,11 @@
+using System;
+using System.Collections.Generic;
+using FontAwesome.WPF.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using Xunit;
+
 namespace FontAwesome.WPF.Tests
 {
-    using System;
-    using System.Collections.Generic;
-    using FontAwesome.WPF.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Xunit;
-
     /// <summary>
     /// Stubs of the library's interfaces, as a test author uses them.
     /// </summary>
