@@ -14,7 +14,7 @@ namespace FontAwesome.WPF
         /// <summary>
         /// The key of the spin's storyboard in the element's resources.
         /// </summary>
-        private static readonly string SpinnerStoryBoardName = string.Format("{0}Spinner", typeof(FontAwesome).Name);
+        private static readonly string SpinnerStoryBoardName = "FontAwesomeSpinner";
 
         /// <summary>
         /// Starts spinning the element round its centre, a turn every SpinDuration seconds, forever.
