@@ -95,9 +95,9 @@ namespace FontAwesome.WPF.Converters.Fakes {
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                // The observer receives a delegate bound to this override, which identifies the
-                // method that was entered.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.IServiceProvider, object> addValue = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.IServiceProvider, object>(this.ProvideValue);
+                // The observer receives a delegate bound to the base method, which identifies the
+                // method that was entered and can be replayed without re-entering the stub.
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.IServiceProvider, object> addValue = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.IServiceProvider, object>(base.ProvideValue);
                 observer.Enter(typeof(ImageSourceConverter), addValue, serviceProvider);
             }
             // The test-supplied delegate takes precedence over CallBase and the configured
