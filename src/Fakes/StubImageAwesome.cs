@@ -70,10 +70,10 @@ namespace FontAwesome.WPF.Fakes
                 // The method group is bound to this instance. It therefore points at this
                 // override, not at base.ArrangeOverride, and invoking it from the observer would
                 // run the whole stub path again.
-                Func<System.Windows.Size, System.Windows.Size> inboundBehavior = this.ArrangeOverride;
+                Func<System.Windows.Size, System.Windows.Size> callEntered = this.ArrangeOverride;
                 // The first argument names the type that declares the member, here Image, not the
                 // stub type. Observers that group calls by type see the declaring type.
-                instanceObserver.Enter(typeof(Image), inboundBehavior, arrangeSize);
+                instanceObserver.Enter(typeof(Image), callEntered, arrangeSize);
             }
             // The delegate field is copied to a local before the null check. A test that clears or
             // replaces the field on another thread cannot make the call below use null.
@@ -163,8 +163,8 @@ namespace FontAwesome.WPF.Fakes
                 {
                     // A property has no method group that could be handed to the observer, so a
                     // getter delegate is bound by name. The true argument selects the getter.
-                    Func<System.Uri> inboundBehavior = (Func<System.Uri>)StubRuntime.BindProperty(typeof(Func<System.Uri>), this, typeof(Image), "BaseUri", true, typeof(System.Uri));
-                    instanceObserver.Enter(typeof(Image), inboundBehavior);
+                    Func<System.Uri> callEntered = (Func<System.Uri>)StubRuntime.BindProperty(typeof(Func<System.Uri>), this, typeof(Image), "BaseUri", true, typeof(System.Uri));
+                    instanceObserver.Enter(typeof(Image), callEntered);
                 }
                 Func<System.Uri> func =
                     this.BaseUriGet;
@@ -198,8 +198,8 @@ namespace FontAwesome.WPF.Fakes
                 {
                     // The false argument selects the setter. The new value is passed to the
                     // observer separately, below.
-                    Action<System.Uri> inboundBehavior = (Action<System.Uri>)StubRuntime.BindProperty(typeof(Action<System.Uri>), this, typeof(Image), "BaseUri", false, typeof(System.Uri));
-                    instanceObserver.Enter(typeof(Image), inboundBehavior, value);
+                    Action<System.Uri> callEntered = (Action<System.Uri>)StubRuntime.BindProperty(typeof(Action<System.Uri>), this, typeof(Image), "BaseUri", false, typeof(System.Uri));
+                    instanceObserver.Enter(typeof(Image), callEntered, value);
                 }
                 Action<System.Uri> func =
                     this.BaseUriSetUri;
@@ -244,8 +244,8 @@ namespace FontAwesome.WPF.Fakes
             {
                 // Bound to this override. The observer records the stub entry point, not
                 // FrameworkElement.BeginInit.
-                Action inboundBehavior = this.BeginInit;
-                instanceObserver.Enter(typeof(FrameworkElement), inboundBehavior);
+                Action callEntered = this.BeginInit;
+                instanceObserver.Enter(typeof(FrameworkElement), callEntered);
             }
             Action func =
                 this.BeginInit01;
@@ -307,8 +307,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action inboundBehavior = this.EndInit;
-                instanceObserver.Enter(typeof(FrameworkElement), inboundBehavior);
+                Action callEntered = this.EndInit;
+                instanceObserver.Enter(typeof(FrameworkElement), callEntered);
             }
             Action func =
                 this.EndInit01;
@@ -353,8 +353,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Func<System.Windows.Size, System.Windows.Media.Geometry> inboundBehavior = this.GetLayoutClip;
-                instanceObserver.Enter(typeof(FrameworkElement), inboundBehavior, layoutSlotSize);
+                Func<System.Windows.Size, System.Windows.Media.Geometry> callEntered = this.GetLayoutClip;
+                instanceObserver.Enter(typeof(FrameworkElement), callEntered, layoutSlotSize);
             }
             Func<System.Windows.Size, System.Windows.Media.Geometry> func =
                 this.GetLayoutClipSize;
@@ -398,8 +398,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Func<DependencyObject> inboundBehavior = this.GetUIParentCore;
-                instanceObserver.Enter(typeof(FrameworkElement), inboundBehavior);
+                Func<DependencyObject> callEntered = this.GetUIParentCore;
+                instanceObserver.Enter(typeof(FrameworkElement), callEntered);
             }
             Func<DependencyObject> func =
                 this.GetUIParentCore01;
@@ -445,9 +445,9 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Func<int, System.Windows.Media.Visual> inboundBehavior = this.GetVisualChild;
+                Func<int, System.Windows.Media.Visual> callEntered = this.GetVisualChild;
                 // The observer gets the index exactly as the visual tree walker supplied it.
-                instanceObserver.Enter(typeof(FrameworkElement), inboundBehavior, index);
+                instanceObserver.Enter(typeof(FrameworkElement), callEntered, index);
             }
             Func<int, System.Windows.Media.Visual> func =
                 this.GetVisualChildInt32;
@@ -497,8 +497,8 @@ namespace FontAwesome.WPF.Fakes
                 {
                     // The getter is bound by name because a property cannot be passed as a method
                     // group. The true argument selects the getter.
-                    Func<bool> inboundBehavior = (Func<bool>)StubRuntime.BindProperty(typeof(Func<bool>), this, typeof(UIElement), "HasEffectiveKeyboardFocus", true, typeof(bool));
-                    instanceObserver.Enter(typeof(UIElement), inboundBehavior);
+                    Func<bool> callEntered = (Func<bool>)StubRuntime.BindProperty(typeof(Func<bool>), this, typeof(UIElement), "HasEffectiveKeyboardFocus", true, typeof(bool));
+                    instanceObserver.Enter(typeof(UIElement), callEntered);
                 }
                 Func<bool> func =
                     this.HasEffectiveKeyboardFocusGet;
@@ -545,8 +545,8 @@ namespace FontAwesome.WPF.Fakes
             {
                 // The target type of the local picks the GeometryHitTestParameters overload from
                 // the method group.
-                Func<System.Windows.Media.GeometryHitTestParameters, System.Windows.Media.GeometryHitTestResult> inboundBehavior = this.HitTestCore;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, hitTestParameters);
+                Func<System.Windows.Media.GeometryHitTestParameters, System.Windows.Media.GeometryHitTestResult> callEntered = this.HitTestCore;
+                instanceObserver.Enter(typeof(UIElement), callEntered, hitTestParameters);
             }
             Func<System.Windows.Media.GeometryHitTestParameters, System.Windows.Media.GeometryHitTestResult> func =
                 this.HitTestCoreGeometryHitTestParameters;
@@ -589,8 +589,8 @@ namespace FontAwesome.WPF.Fakes
             {
                 // The target type of the local picks the PointHitTestParameters overload from the
                 // method group.
-                Func<System.Windows.Media.PointHitTestParameters, System.Windows.Media.HitTestResult> inboundBehavior = this.HitTestCore;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, hitTestParameters);
+                Func<System.Windows.Media.PointHitTestParameters, System.Windows.Media.HitTestResult> callEntered = this.HitTestCore;
+                instanceObserver.Enter(typeof(UIElement), callEntered, hitTestParameters);
             }
             Func<System.Windows.Media.PointHitTestParameters, System.Windows.Media.HitTestResult> func =
                 this.HitTestCorePointHitTestParameters;
@@ -685,8 +685,8 @@ namespace FontAwesome.WPF.Fakes
                 if (instanceObserver != null)
                 {
                     // The getter is bound by name. The true argument selects the getter.
-                    Func<bool> inboundBehavior = (Func<bool>)StubRuntime.BindProperty(typeof(Func<bool>), this, typeof(UIElement), "IsEnabledCore", true, typeof(bool));
-                    instanceObserver.Enter(typeof(UIElement), inboundBehavior);
+                    Func<bool> callEntered = (Func<bool>)StubRuntime.BindProperty(typeof(Func<bool>), this, typeof(UIElement), "IsEnabledCore", true, typeof(bool));
+                    instanceObserver.Enter(typeof(UIElement), callEntered);
                 }
                 Func<bool> func =
                     this.IsEnabledCoreGet;
@@ -734,8 +734,8 @@ namespace FontAwesome.WPF.Fakes
                 if (instanceObserver != null)
                 {
                     // The getter is bound by name. The true argument selects the getter.
-                    Func<System.Collections.IEnumerator> inboundBehavior = (Func<System.Collections.IEnumerator>)StubRuntime.BindProperty(typeof(Func<System.Collections.IEnumerator>), this, typeof(FrameworkElement), "LogicalChildren", true, typeof(System.Collections.IEnumerator));
-                    instanceObserver.Enter(typeof(FrameworkElement), inboundBehavior);
+                    Func<System.Collections.IEnumerator> callEntered = (Func<System.Collections.IEnumerator>)StubRuntime.BindProperty(typeof(Func<System.Collections.IEnumerator>), this, typeof(FrameworkElement), "LogicalChildren", true, typeof(System.Collections.IEnumerator));
+                    instanceObserver.Enter(typeof(FrameworkElement), callEntered);
                 }
                 Func<System.Collections.IEnumerator> func =
                     this.LogicalChildrenGet;
@@ -781,10 +781,10 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Func<System.Windows.Size, System.Windows.Size> inboundBehavior = this.MeasureOverride;
+                Func<System.Windows.Size, System.Windows.Size> callEntered = this.MeasureOverride;
                 // Recorded under Image, the type that declares the MeasureOverride being replaced
                 // here.
-                instanceObserver.Enter(typeof(Image), inboundBehavior, constraint);
+                instanceObserver.Enter(typeof(Image), callEntered, constraint);
             }
             Func<System.Windows.Size, System.Windows.Size> func =
                 this.MeasureOverrideSize;
@@ -829,8 +829,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.AccessKeyEventArgs> inboundBehavior = this.OnAccessKey;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.AccessKeyEventArgs> callEntered = this.OnAccessKey;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.AccessKeyEventArgs> func =
                 this.OnAccessKeyAccessKeyEventArgs;
@@ -873,8 +873,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action inboundBehavior = this.OnApplyTemplate;
-                instanceObserver.Enter(typeof(FrameworkElement), inboundBehavior);
+                Action callEntered = this.OnApplyTemplate;
+                instanceObserver.Enter(typeof(FrameworkElement), callEntered);
             }
             Action func =
                 this.OnApplyTemplate01;
@@ -915,8 +915,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.UIElement> inboundBehavior = this.OnChildDesiredSizeChanged;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, child);
+                Action<System.Windows.UIElement> callEntered = this.OnChildDesiredSizeChanged;
+                instanceObserver.Enter(typeof(UIElement), callEntered, child);
             }
             Action<System.Windows.UIElement> func =
                 this.OnChildDesiredSizeChangedUIElement;
@@ -959,8 +959,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Controls.ContextMenuEventArgs> inboundBehavior = this.OnContextMenuClosing;
-                instanceObserver.Enter(typeof(FrameworkElement), inboundBehavior, e);
+                Action<System.Windows.Controls.ContextMenuEventArgs> callEntered = this.OnContextMenuClosing;
+                instanceObserver.Enter(typeof(FrameworkElement), callEntered, e);
             }
             Action<System.Windows.Controls.ContextMenuEventArgs> func =
                 this.OnContextMenuClosingContextMenuEventArgs;
@@ -1001,8 +1001,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Controls.ContextMenuEventArgs> inboundBehavior = this.OnContextMenuOpening;
-                instanceObserver.Enter(typeof(FrameworkElement), inboundBehavior, e);
+                Action<System.Windows.Controls.ContextMenuEventArgs> callEntered = this.OnContextMenuOpening;
+                instanceObserver.Enter(typeof(FrameworkElement), callEntered, e);
             }
             Action<System.Windows.Controls.ContextMenuEventArgs> func =
                 this.OnContextMenuOpeningContextMenuEventArgs;
@@ -1043,8 +1043,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Func<System.Windows.Automation.Peers.AutomationPeer> inboundBehavior = this.OnCreateAutomationPeer;
-                instanceObserver.Enter(typeof(Image), inboundBehavior);
+                Func<System.Windows.Automation.Peers.AutomationPeer> callEntered = this.OnCreateAutomationPeer;
+                instanceObserver.Enter(typeof(Image), callEntered);
             }
             Func<System.Windows.Automation.Peers.AutomationPeer> func =
                 this.OnCreateAutomationPeer01;
@@ -1088,9 +1088,9 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.DpiScale, System.Windows.DpiScale> inboundBehavior = this.OnDpiChanged;
+                Action<System.Windows.DpiScale, System.Windows.DpiScale> callEntered = this.OnDpiChanged;
                 // Recorded under Image, the type that declares this override.
-                instanceObserver.Enter(typeof(Image), inboundBehavior, oldDpi, newDpi);
+                instanceObserver.Enter(typeof(Image), callEntered, oldDpi, newDpi);
             }
             Action<System.Windows.DpiScale, System.Windows.DpiScale> func =
                 this.OnDpiChangedDpiScaleDpiScale;
@@ -1131,8 +1131,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.DragEventArgs> inboundBehavior = this.OnDragEnter;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.DragEventArgs> callEntered = this.OnDragEnter;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.DragEventArgs> func =
                 this.OnDragEnterDragEventArgs;
@@ -1174,8 +1174,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.DragEventArgs> inboundBehavior = this.OnDragLeave;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.DragEventArgs> callEntered = this.OnDragLeave;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.DragEventArgs> func =
                 this.OnDragLeaveDragEventArgs;
@@ -1216,8 +1216,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.DragEventArgs> inboundBehavior = this.OnDragOver;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.DragEventArgs> callEntered = this.OnDragOver;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.DragEventArgs> func =
                 this.OnDragOverDragEventArgs;
@@ -1259,8 +1259,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.DragEventArgs> inboundBehavior = this.OnDrop;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.DragEventArgs> callEntered = this.OnDrop;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.DragEventArgs> func =
                 this.OnDropDragEventArgs;
@@ -1301,8 +1301,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.GiveFeedbackEventArgs> inboundBehavior = this.OnGiveFeedback;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.GiveFeedbackEventArgs> callEntered = this.OnGiveFeedback;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.GiveFeedbackEventArgs> func =
                 this.OnGiveFeedbackGiveFeedbackEventArgs;
@@ -1344,8 +1344,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.RoutedEventArgs> inboundBehavior = this.OnGotFocus;
-                instanceObserver.Enter(typeof(FrameworkElement), inboundBehavior, e);
+                Action<System.Windows.RoutedEventArgs> callEntered = this.OnGotFocus;
+                instanceObserver.Enter(typeof(FrameworkElement), callEntered, e);
             }
             Action<System.Windows.RoutedEventArgs> func =
                 this.OnGotFocusRoutedEventArgs;
@@ -1386,8 +1386,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.KeyboardFocusChangedEventArgs> inboundBehavior = this.OnGotKeyboardFocus;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.KeyboardFocusChangedEventArgs> callEntered = this.OnGotKeyboardFocus;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.KeyboardFocusChangedEventArgs> func =
                 this.OnGotKeyboardFocusKeyboardFocusChangedEventArgs;
@@ -1429,8 +1429,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.MouseEventArgs> inboundBehavior = this.OnGotMouseCapture;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.MouseEventArgs> callEntered = this.OnGotMouseCapture;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.MouseEventArgs> func =
                 this.OnGotMouseCaptureMouseEventArgs;
@@ -1471,8 +1471,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusEventArgs> inboundBehavior = this.OnGotStylusCapture;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusEventArgs> callEntered = this.OnGotStylusCapture;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusEventArgs> func =
                 this.OnGotStylusCaptureStylusEventArgs;
@@ -1513,8 +1513,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.TouchEventArgs> inboundBehavior = this.OnGotTouchCapture;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.TouchEventArgs> callEntered = this.OnGotTouchCapture;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.TouchEventArgs> func =
                 this.OnGotTouchCaptureTouchEventArgs;
@@ -1555,8 +1555,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.EventArgs> inboundBehavior = this.OnInitialized;
-                instanceObserver.Enter(typeof(FrameworkElement), inboundBehavior, e);
+                Action<System.EventArgs> callEntered = this.OnInitialized;
+                instanceObserver.Enter(typeof(FrameworkElement), callEntered, e);
             }
             Action<System.EventArgs> func =
                 this.OnInitializedEventArgs;
@@ -1599,8 +1599,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.DependencyPropertyChangedEventArgs> inboundBehavior = this.OnIsKeyboardFocusWithinChanged;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.DependencyPropertyChangedEventArgs> callEntered = this.OnIsKeyboardFocusWithinChanged;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.DependencyPropertyChangedEventArgs> func =
                 this.OnIsKeyboardFocusWithinChangedDependencyPropertyChangedEventArgs;
@@ -1641,8 +1641,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.DependencyPropertyChangedEventArgs> inboundBehavior = this.OnIsKeyboardFocusedChanged;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.DependencyPropertyChangedEventArgs> callEntered = this.OnIsKeyboardFocusedChanged;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.DependencyPropertyChangedEventArgs> func =
                 this.OnIsKeyboardFocusedChangedDependencyPropertyChangedEventArgs;
@@ -1683,8 +1683,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.DependencyPropertyChangedEventArgs> inboundBehavior = this.OnIsMouseCaptureWithinChanged;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.DependencyPropertyChangedEventArgs> callEntered = this.OnIsMouseCaptureWithinChanged;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.DependencyPropertyChangedEventArgs> func =
                 this.OnIsMouseCaptureWithinChangedDependencyPropertyChangedEventArgs;
@@ -1725,8 +1725,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.DependencyPropertyChangedEventArgs> inboundBehavior = this.OnIsMouseCapturedChanged;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.DependencyPropertyChangedEventArgs> callEntered = this.OnIsMouseCapturedChanged;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.DependencyPropertyChangedEventArgs> func =
                 this.OnIsMouseCapturedChangedDependencyPropertyChangedEventArgs;
@@ -1767,8 +1767,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.DependencyPropertyChangedEventArgs> inboundBehavior = this.OnIsMouseDirectlyOverChanged;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.DependencyPropertyChangedEventArgs> callEntered = this.OnIsMouseDirectlyOverChanged;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.DependencyPropertyChangedEventArgs> func =
                 this.OnIsMouseDirectlyOverChangedDependencyPropertyChangedEventArgs;
@@ -1809,8 +1809,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.DependencyPropertyChangedEventArgs> inboundBehavior = this.OnIsStylusCaptureWithinChanged;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.DependencyPropertyChangedEventArgs> callEntered = this.OnIsStylusCaptureWithinChanged;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.DependencyPropertyChangedEventArgs> func =
                 this.OnIsStylusCaptureWithinChangedDependencyPropertyChangedEventArgs;
@@ -1851,8 +1851,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.DependencyPropertyChangedEventArgs> inboundBehavior = this.OnIsStylusCapturedChanged;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.DependencyPropertyChangedEventArgs> callEntered = this.OnIsStylusCapturedChanged;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.DependencyPropertyChangedEventArgs> func =
                 this.OnIsStylusCapturedChangedDependencyPropertyChangedEventArgs;
@@ -1893,8 +1893,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.DependencyPropertyChangedEventArgs> inboundBehavior = this.OnIsStylusDirectlyOverChanged;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.DependencyPropertyChangedEventArgs> callEntered = this.OnIsStylusDirectlyOverChanged;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.DependencyPropertyChangedEventArgs> func =
                 this.OnIsStylusDirectlyOverChangedDependencyPropertyChangedEventArgs;
@@ -1935,8 +1935,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.KeyEventArgs> inboundBehavior = this.OnKeyDown;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.KeyEventArgs> callEntered = this.OnKeyDown;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.KeyEventArgs> func =
                 this.OnKeyDownKeyEventArgs;
@@ -1978,8 +1978,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.KeyEventArgs> inboundBehavior = this.OnKeyUp;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.KeyEventArgs> callEntered = this.OnKeyUp;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.KeyEventArgs> func =
                 this.OnKeyUpKeyEventArgs;
@@ -2021,8 +2021,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.RoutedEventArgs> inboundBehavior = this.OnLostFocus;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.RoutedEventArgs> callEntered = this.OnLostFocus;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.RoutedEventArgs> func =
                 this.OnLostFocusRoutedEventArgs;
@@ -2063,8 +2063,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.KeyboardFocusChangedEventArgs> inboundBehavior = this.OnLostKeyboardFocus;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.KeyboardFocusChangedEventArgs> callEntered = this.OnLostKeyboardFocus;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.KeyboardFocusChangedEventArgs> func =
                 this.OnLostKeyboardFocusKeyboardFocusChangedEventArgs;
@@ -2105,8 +2105,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.MouseEventArgs> inboundBehavior = this.OnLostMouseCapture;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.MouseEventArgs> callEntered = this.OnLostMouseCapture;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.MouseEventArgs> func =
                 this.OnLostMouseCaptureMouseEventArgs;
@@ -2147,8 +2147,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusEventArgs> inboundBehavior = this.OnLostStylusCapture;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusEventArgs> callEntered = this.OnLostStylusCapture;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusEventArgs> func =
                 this.OnLostStylusCaptureStylusEventArgs;
@@ -2189,8 +2189,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.TouchEventArgs> inboundBehavior = this.OnLostTouchCapture;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.TouchEventArgs> callEntered = this.OnLostTouchCapture;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.TouchEventArgs> func =
                 this.OnLostTouchCaptureTouchEventArgs;
@@ -2232,8 +2232,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.ManipulationBoundaryFeedbackEventArgs> inboundBehavior = this.OnManipulationBoundaryFeedback;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.ManipulationBoundaryFeedbackEventArgs> callEntered = this.OnManipulationBoundaryFeedback;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.ManipulationBoundaryFeedbackEventArgs> func =
                 this.OnManipulationBoundaryFeedbackManipulationBoundaryFeedbackEventArgs;
@@ -2274,8 +2274,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.ManipulationCompletedEventArgs> inboundBehavior = this.OnManipulationCompleted;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.ManipulationCompletedEventArgs> callEntered = this.OnManipulationCompleted;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.ManipulationCompletedEventArgs> func =
                 this.OnManipulationCompletedManipulationCompletedEventArgs;
@@ -2316,8 +2316,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.ManipulationDeltaEventArgs> inboundBehavior = this.OnManipulationDelta;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.ManipulationDeltaEventArgs> callEntered = this.OnManipulationDelta;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.ManipulationDeltaEventArgs> func =
                 this.OnManipulationDeltaManipulationDeltaEventArgs;
@@ -2358,8 +2358,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.ManipulationInertiaStartingEventArgs> inboundBehavior = this.OnManipulationInertiaStarting;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.ManipulationInertiaStartingEventArgs> callEntered = this.OnManipulationInertiaStarting;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.ManipulationInertiaStartingEventArgs> func =
                 this.OnManipulationInertiaStartingManipulationInertiaStartingEventArgs;
@@ -2401,8 +2401,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.ManipulationStartedEventArgs> inboundBehavior = this.OnManipulationStarted;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.ManipulationStartedEventArgs> callEntered = this.OnManipulationStarted;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.ManipulationStartedEventArgs> func =
                 this.OnManipulationStartedManipulationStartedEventArgs;
@@ -2443,8 +2443,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.ManipulationStartingEventArgs> inboundBehavior = this.OnManipulationStarting;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.ManipulationStartingEventArgs> callEntered = this.OnManipulationStarting;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.ManipulationStartingEventArgs> func =
                 this.OnManipulationStartingManipulationStartingEventArgs;
@@ -2488,8 +2488,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.MouseButtonEventArgs> inboundBehavior = this.OnMouseDown;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.MouseButtonEventArgs> callEntered = this.OnMouseDown;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.MouseButtonEventArgs> func =
                 this.OnMouseDownMouseButtonEventArgs;
@@ -2530,8 +2530,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.MouseEventArgs> inboundBehavior = this.OnMouseEnter;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.MouseEventArgs> callEntered = this.OnMouseEnter;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.MouseEventArgs> func =
                 this.OnMouseEnterMouseEventArgs;
@@ -2572,8 +2572,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.MouseEventArgs> inboundBehavior = this.OnMouseLeave;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.MouseEventArgs> callEntered = this.OnMouseLeave;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.MouseEventArgs> func =
                 this.OnMouseLeaveMouseEventArgs;
@@ -2614,8 +2614,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.MouseButtonEventArgs> inboundBehavior = this.OnMouseLeftButtonDown;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.MouseButtonEventArgs> callEntered = this.OnMouseLeftButtonDown;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.MouseButtonEventArgs> func =
                 this.OnMouseLeftButtonDownMouseButtonEventArgs;
@@ -2656,8 +2656,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.MouseButtonEventArgs> inboundBehavior = this.OnMouseLeftButtonUp;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.MouseButtonEventArgs> callEntered = this.OnMouseLeftButtonUp;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.MouseButtonEventArgs> func =
                 this.OnMouseLeftButtonUpMouseButtonEventArgs;
@@ -2699,8 +2699,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.MouseEventArgs> inboundBehavior = this.OnMouseMove;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.MouseEventArgs> callEntered = this.OnMouseMove;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.MouseEventArgs> func =
                 this.OnMouseMoveMouseEventArgs;
@@ -2741,8 +2741,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.MouseButtonEventArgs> inboundBehavior = this.OnMouseRightButtonDown;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.MouseButtonEventArgs> callEntered = this.OnMouseRightButtonDown;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.MouseButtonEventArgs> func =
                 this.OnMouseRightButtonDownMouseButtonEventArgs;
@@ -2783,8 +2783,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.MouseButtonEventArgs> inboundBehavior = this.OnMouseRightButtonUp;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.MouseButtonEventArgs> callEntered = this.OnMouseRightButtonUp;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.MouseButtonEventArgs> func =
                 this.OnMouseRightButtonUpMouseButtonEventArgs;
@@ -2825,8 +2825,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.MouseButtonEventArgs> inboundBehavior = this.OnMouseUp;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.MouseButtonEventArgs> callEntered = this.OnMouseUp;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.MouseButtonEventArgs> func =
                 this.OnMouseUpMouseButtonEventArgs;
@@ -2867,8 +2867,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.MouseWheelEventArgs> inboundBehavior = this.OnMouseWheel;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.MouseWheelEventArgs> callEntered = this.OnMouseWheel;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.MouseWheelEventArgs> func =
                 this.OnMouseWheelMouseWheelEventArgs;
@@ -2910,8 +2910,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.DragEventArgs> inboundBehavior = this.OnPreviewDragEnter;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.DragEventArgs> callEntered = this.OnPreviewDragEnter;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.DragEventArgs> func =
                 this.OnPreviewDragEnterDragEventArgs;
@@ -2952,8 +2952,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.DragEventArgs> inboundBehavior = this.OnPreviewDragLeave;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.DragEventArgs> callEntered = this.OnPreviewDragLeave;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.DragEventArgs> func =
                 this.OnPreviewDragLeaveDragEventArgs;
@@ -2994,8 +2994,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.DragEventArgs> inboundBehavior = this.OnPreviewDragOver;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.DragEventArgs> callEntered = this.OnPreviewDragOver;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.DragEventArgs> func =
                 this.OnPreviewDragOverDragEventArgs;
@@ -3036,8 +3036,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.DragEventArgs> inboundBehavior = this.OnPreviewDrop;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.DragEventArgs> callEntered = this.OnPreviewDrop;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.DragEventArgs> func =
                 this.OnPreviewDropDragEventArgs;
@@ -3078,8 +3078,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.GiveFeedbackEventArgs> inboundBehavior = this.OnPreviewGiveFeedback;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.GiveFeedbackEventArgs> callEntered = this.OnPreviewGiveFeedback;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.GiveFeedbackEventArgs> func =
                 this.OnPreviewGiveFeedbackGiveFeedbackEventArgs;
@@ -3120,8 +3120,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.KeyboardFocusChangedEventArgs> inboundBehavior = this.OnPreviewGotKeyboardFocus;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.KeyboardFocusChangedEventArgs> callEntered = this.OnPreviewGotKeyboardFocus;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.KeyboardFocusChangedEventArgs> func =
                 this.OnPreviewGotKeyboardFocusKeyboardFocusChangedEventArgs;
@@ -3163,8 +3163,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.KeyEventArgs> inboundBehavior = this.OnPreviewKeyDown;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.KeyEventArgs> callEntered = this.OnPreviewKeyDown;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.KeyEventArgs> func =
                 this.OnPreviewKeyDownKeyEventArgs;
@@ -3206,8 +3206,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.KeyEventArgs> inboundBehavior = this.OnPreviewKeyUp;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.KeyEventArgs> callEntered = this.OnPreviewKeyUp;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.KeyEventArgs> func =
                 this.OnPreviewKeyUpKeyEventArgs;
@@ -3248,8 +3248,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.KeyboardFocusChangedEventArgs> inboundBehavior = this.OnPreviewLostKeyboardFocus;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.KeyboardFocusChangedEventArgs> callEntered = this.OnPreviewLostKeyboardFocus;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.KeyboardFocusChangedEventArgs> func =
                 this.OnPreviewLostKeyboardFocusKeyboardFocusChangedEventArgs;
@@ -3290,8 +3290,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.MouseButtonEventArgs> inboundBehavior = this.OnPreviewMouseDown;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.MouseButtonEventArgs> callEntered = this.OnPreviewMouseDown;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.MouseButtonEventArgs> func =
                 this.OnPreviewMouseDownMouseButtonEventArgs;
@@ -3332,8 +3332,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.MouseButtonEventArgs> inboundBehavior = this.OnPreviewMouseLeftButtonDown;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.MouseButtonEventArgs> callEntered = this.OnPreviewMouseLeftButtonDown;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.MouseButtonEventArgs> func =
                 this.OnPreviewMouseLeftButtonDownMouseButtonEventArgs;
@@ -3374,8 +3374,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.MouseButtonEventArgs> inboundBehavior = this.OnPreviewMouseLeftButtonUp;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.MouseButtonEventArgs> callEntered = this.OnPreviewMouseLeftButtonUp;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.MouseButtonEventArgs> func =
                 this.OnPreviewMouseLeftButtonUpMouseButtonEventArgs;
@@ -3416,8 +3416,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.MouseEventArgs> inboundBehavior = this.OnPreviewMouseMove;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.MouseEventArgs> callEntered = this.OnPreviewMouseMove;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.MouseEventArgs> func =
                 this.OnPreviewMouseMoveMouseEventArgs;
@@ -3458,8 +3458,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.MouseButtonEventArgs> inboundBehavior = this.OnPreviewMouseRightButtonDown;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.MouseButtonEventArgs> callEntered = this.OnPreviewMouseRightButtonDown;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.MouseButtonEventArgs> func =
                 this.OnPreviewMouseRightButtonDownMouseButtonEventArgs;
@@ -3500,8 +3500,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.MouseButtonEventArgs> inboundBehavior = this.OnPreviewMouseRightButtonUp;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.MouseButtonEventArgs> callEntered = this.OnPreviewMouseRightButtonUp;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.MouseButtonEventArgs> func =
                 this.OnPreviewMouseRightButtonUpMouseButtonEventArgs;
@@ -3542,8 +3542,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.MouseButtonEventArgs> inboundBehavior = this.OnPreviewMouseUp;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.MouseButtonEventArgs> callEntered = this.OnPreviewMouseUp;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.MouseButtonEventArgs> func =
                 this.OnPreviewMouseUpMouseButtonEventArgs;
@@ -3584,8 +3584,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.MouseWheelEventArgs> inboundBehavior = this.OnPreviewMouseWheel;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.MouseWheelEventArgs> callEntered = this.OnPreviewMouseWheel;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.MouseWheelEventArgs> func =
                 this.OnPreviewMouseWheelMouseWheelEventArgs;
@@ -3626,8 +3626,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.QueryContinueDragEventArgs> inboundBehavior = this.OnPreviewQueryContinueDrag;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.QueryContinueDragEventArgs> callEntered = this.OnPreviewQueryContinueDrag;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.QueryContinueDragEventArgs> func =
                 this.OnPreviewQueryContinueDragQueryContinueDragEventArgs;
@@ -3669,8 +3669,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusButtonEventArgs> inboundBehavior = this.OnPreviewStylusButtonDown;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusButtonEventArgs> callEntered = this.OnPreviewStylusButtonDown;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusButtonEventArgs> func =
                 this.OnPreviewStylusButtonDownStylusButtonEventArgs;
@@ -3711,8 +3711,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusButtonEventArgs> inboundBehavior = this.OnPreviewStylusButtonUp;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusButtonEventArgs> callEntered = this.OnPreviewStylusButtonUp;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusButtonEventArgs> func =
                 this.OnPreviewStylusButtonUpStylusButtonEventArgs;
@@ -3753,8 +3753,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusDownEventArgs> inboundBehavior = this.OnPreviewStylusDown;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusDownEventArgs> callEntered = this.OnPreviewStylusDown;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusDownEventArgs> func =
                 this.OnPreviewStylusDownStylusDownEventArgs;
@@ -3795,8 +3795,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusEventArgs> inboundBehavior = this.OnPreviewStylusInAirMove;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusEventArgs> callEntered = this.OnPreviewStylusInAirMove;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusEventArgs> func =
                 this.OnPreviewStylusInAirMoveStylusEventArgs;
@@ -3837,8 +3837,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusEventArgs> inboundBehavior = this.OnPreviewStylusInRange;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusEventArgs> callEntered = this.OnPreviewStylusInRange;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusEventArgs> func =
                 this.OnPreviewStylusInRangeStylusEventArgs;
@@ -3879,8 +3879,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusEventArgs> inboundBehavior = this.OnPreviewStylusMove;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusEventArgs> callEntered = this.OnPreviewStylusMove;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusEventArgs> func =
                 this.OnPreviewStylusMoveStylusEventArgs;
@@ -3921,8 +3921,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusEventArgs> inboundBehavior = this.OnPreviewStylusOutOfRange;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusEventArgs> callEntered = this.OnPreviewStylusOutOfRange;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusEventArgs> func =
                 this.OnPreviewStylusOutOfRangeStylusEventArgs;
@@ -3963,8 +3963,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusSystemGestureEventArgs> inboundBehavior = this.OnPreviewStylusSystemGesture;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusSystemGestureEventArgs> callEntered = this.OnPreviewStylusSystemGesture;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusSystemGestureEventArgs> func =
                 this.OnPreviewStylusSystemGestureStylusSystemGestureEventArgs;
@@ -4005,8 +4005,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusEventArgs> inboundBehavior = this.OnPreviewStylusUp;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusEventArgs> callEntered = this.OnPreviewStylusUp;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusEventArgs> func =
                 this.OnPreviewStylusUpStylusEventArgs;
@@ -4047,8 +4047,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.TextCompositionEventArgs> inboundBehavior = this.OnPreviewTextInput;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.TextCompositionEventArgs> callEntered = this.OnPreviewTextInput;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.TextCompositionEventArgs> func =
                 this.OnPreviewTextInputTextCompositionEventArgs;
@@ -4090,8 +4090,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.TouchEventArgs> inboundBehavior = this.OnPreviewTouchDown;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.TouchEventArgs> callEntered = this.OnPreviewTouchDown;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.TouchEventArgs> func =
                 this.OnPreviewTouchDownTouchEventArgs;
@@ -4132,8 +4132,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.TouchEventArgs> inboundBehavior = this.OnPreviewTouchMove;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.TouchEventArgs> callEntered = this.OnPreviewTouchMove;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.TouchEventArgs> func =
                 this.OnPreviewTouchMoveTouchEventArgs;
@@ -4174,8 +4174,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.TouchEventArgs> inboundBehavior = this.OnPreviewTouchUp;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.TouchEventArgs> callEntered = this.OnPreviewTouchUp;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.TouchEventArgs> func =
                 this.OnPreviewTouchUpTouchEventArgs;
@@ -4218,8 +4218,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.DependencyPropertyChangedEventArgs> inboundBehavior = this.OnPropertyChanged;
-                instanceObserver.Enter(typeof(FrameworkElement), inboundBehavior, e);
+                Action<System.Windows.DependencyPropertyChangedEventArgs> callEntered = this.OnPropertyChanged;
+                instanceObserver.Enter(typeof(FrameworkElement), callEntered, e);
             }
             Action<System.Windows.DependencyPropertyChangedEventArgs> func =
                 this.OnPropertyChangedDependencyPropertyChangedEventArgs;
@@ -4262,8 +4262,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.QueryContinueDragEventArgs> inboundBehavior = this.OnQueryContinueDrag;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.QueryContinueDragEventArgs> callEntered = this.OnQueryContinueDrag;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.QueryContinueDragEventArgs> func =
                 this.OnQueryContinueDragQueryContinueDragEventArgs;
@@ -4304,8 +4304,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.QueryCursorEventArgs> inboundBehavior = this.OnQueryCursor;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.QueryCursorEventArgs> callEntered = this.OnQueryCursor;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.QueryCursorEventArgs> func =
                 this.OnQueryCursorQueryCursorEventArgs;
@@ -4348,8 +4348,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Media.DrawingContext> inboundBehavior = this.OnRender;
-                instanceObserver.Enter(typeof(Image), inboundBehavior, dc);
+                Action<System.Windows.Media.DrawingContext> callEntered = this.OnRender;
+                instanceObserver.Enter(typeof(Image), callEntered, dc);
             }
             Action<System.Windows.Media.DrawingContext> func =
                 this.OnRenderDrawingContext;
@@ -4390,8 +4390,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.SizeChangedInfo> inboundBehavior = this.OnRenderSizeChanged;
-                instanceObserver.Enter(typeof(FrameworkElement), inboundBehavior, sizeInfo);
+                Action<System.Windows.SizeChangedInfo> callEntered = this.OnRenderSizeChanged;
+                instanceObserver.Enter(typeof(FrameworkElement), callEntered, sizeInfo);
             }
             Action<System.Windows.SizeChangedInfo> func =
                 this.OnRenderSizeChangedSizeChangedInfo;
@@ -4432,8 +4432,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Style, System.Windows.Style> inboundBehavior = this.OnStyleChanged;
-                instanceObserver.Enter(typeof(FrameworkElement), inboundBehavior, oldStyle, newStyle);
+                Action<System.Windows.Style, System.Windows.Style> callEntered = this.OnStyleChanged;
+                instanceObserver.Enter(typeof(FrameworkElement), callEntered, oldStyle, newStyle);
             }
             Action<System.Windows.Style, System.Windows.Style> func =
                 this.OnStyleChangedStyleStyle;
@@ -4474,8 +4474,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusButtonEventArgs> inboundBehavior = this.OnStylusButtonDown;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusButtonEventArgs> callEntered = this.OnStylusButtonDown;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusButtonEventArgs> func =
                 this.OnStylusButtonDownStylusButtonEventArgs;
@@ -4516,8 +4516,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusButtonEventArgs> inboundBehavior = this.OnStylusButtonUp;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusButtonEventArgs> callEntered = this.OnStylusButtonUp;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusButtonEventArgs> func =
                 this.OnStylusButtonUpStylusButtonEventArgs;
@@ -4558,8 +4558,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusDownEventArgs> inboundBehavior = this.OnStylusDown;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusDownEventArgs> callEntered = this.OnStylusDown;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusDownEventArgs> func =
                 this.OnStylusDownStylusDownEventArgs;
@@ -4600,8 +4600,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusEventArgs> inboundBehavior = this.OnStylusEnter;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusEventArgs> callEntered = this.OnStylusEnter;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusEventArgs> func =
                 this.OnStylusEnterStylusEventArgs;
@@ -4642,8 +4642,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusEventArgs> inboundBehavior = this.OnStylusInAirMove;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusEventArgs> callEntered = this.OnStylusInAirMove;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusEventArgs> func =
                 this.OnStylusInAirMoveStylusEventArgs;
@@ -4684,8 +4684,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusEventArgs> inboundBehavior = this.OnStylusInRange;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusEventArgs> callEntered = this.OnStylusInRange;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusEventArgs> func =
                 this.OnStylusInRangeStylusEventArgs;
@@ -4726,8 +4726,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusEventArgs> inboundBehavior = this.OnStylusLeave;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusEventArgs> callEntered = this.OnStylusLeave;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusEventArgs> func =
                 this.OnStylusLeaveStylusEventArgs;
@@ -4768,8 +4768,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusEventArgs> inboundBehavior = this.OnStylusMove;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusEventArgs> callEntered = this.OnStylusMove;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusEventArgs> func =
                 this.OnStylusMoveStylusEventArgs;
@@ -4810,8 +4810,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusEventArgs> inboundBehavior = this.OnStylusOutOfRange;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusEventArgs> callEntered = this.OnStylusOutOfRange;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusEventArgs> func =
                 this.OnStylusOutOfRangeStylusEventArgs;
@@ -4852,8 +4852,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusSystemGestureEventArgs> inboundBehavior = this.OnStylusSystemGesture;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusSystemGestureEventArgs> callEntered = this.OnStylusSystemGesture;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusSystemGestureEventArgs> func =
                 this.OnStylusSystemGestureStylusSystemGestureEventArgs;
@@ -4894,8 +4894,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.StylusEventArgs> inboundBehavior = this.OnStylusUp;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.StylusEventArgs> callEntered = this.OnStylusUp;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.StylusEventArgs> func =
                 this.OnStylusUpStylusEventArgs;
@@ -4936,8 +4936,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.TextCompositionEventArgs> inboundBehavior = this.OnTextInput;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.TextCompositionEventArgs> callEntered = this.OnTextInput;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.TextCompositionEventArgs> func =
                 this.OnTextInputTextCompositionEventArgs;
@@ -4978,8 +4978,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Controls.ToolTipEventArgs> inboundBehavior = this.OnToolTipClosing;
-                instanceObserver.Enter(typeof(FrameworkElement), inboundBehavior, e);
+                Action<System.Windows.Controls.ToolTipEventArgs> callEntered = this.OnToolTipClosing;
+                instanceObserver.Enter(typeof(FrameworkElement), callEntered, e);
             }
             Action<System.Windows.Controls.ToolTipEventArgs> func =
                 this.OnToolTipClosingToolTipEventArgs;
@@ -5020,8 +5020,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Controls.ToolTipEventArgs> inboundBehavior = this.OnToolTipOpening;
-                instanceObserver.Enter(typeof(FrameworkElement), inboundBehavior, e);
+                Action<System.Windows.Controls.ToolTipEventArgs> callEntered = this.OnToolTipOpening;
+                instanceObserver.Enter(typeof(FrameworkElement), callEntered, e);
             }
             Action<System.Windows.Controls.ToolTipEventArgs> func =
                 this.OnToolTipOpeningToolTipEventArgs;
@@ -5063,8 +5063,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.TouchEventArgs> inboundBehavior = this.OnTouchDown;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.TouchEventArgs> callEntered = this.OnTouchDown;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.TouchEventArgs> func =
                 this.OnTouchDownTouchEventArgs;
@@ -5105,8 +5105,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.TouchEventArgs> inboundBehavior = this.OnTouchEnter;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.TouchEventArgs> callEntered = this.OnTouchEnter;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.TouchEventArgs> func =
                 this.OnTouchEnterTouchEventArgs;
@@ -5147,8 +5147,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.TouchEventArgs> inboundBehavior = this.OnTouchLeave;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.TouchEventArgs> callEntered = this.OnTouchLeave;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.TouchEventArgs> func =
                 this.OnTouchLeaveTouchEventArgs;
@@ -5189,8 +5189,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.TouchEventArgs> inboundBehavior = this.OnTouchMove;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.TouchEventArgs> callEntered = this.OnTouchMove;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.TouchEventArgs> func =
                 this.OnTouchMoveTouchEventArgs;
@@ -5231,8 +5231,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.Input.TouchEventArgs> inboundBehavior = this.OnTouchUp;
-                instanceObserver.Enter(typeof(UIElement), inboundBehavior, e);
+                Action<System.Windows.Input.TouchEventArgs> callEntered = this.OnTouchUp;
+                instanceObserver.Enter(typeof(UIElement), callEntered, e);
             }
             Action<System.Windows.Input.TouchEventArgs> func =
                 this.OnTouchUpTouchEventArgs;
@@ -5274,8 +5274,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.DependencyObject, System.Windows.DependencyObject> inboundBehavior = this.OnVisualChildrenChanged;
-                instanceObserver.Enter(typeof(Visual), inboundBehavior, visualAdded, visualRemoved);
+                Action<System.Windows.DependencyObject, System.Windows.DependencyObject> callEntered = this.OnVisualChildrenChanged;
+                instanceObserver.Enter(typeof(Visual), callEntered, visualAdded, visualRemoved);
             }
             Action<System.Windows.DependencyObject, System.Windows.DependencyObject> func =
                 this.OnVisualChildrenChangedDependencyObjectDependencyObject;
@@ -5316,8 +5316,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.DependencyObject> inboundBehavior = this.OnVisualParentChanged;
-                instanceObserver.Enter(typeof(FrameworkElement), inboundBehavior, oldParent);
+                Action<System.Windows.DependencyObject> callEntered = this.OnVisualParentChanged;
+                instanceObserver.Enter(typeof(FrameworkElement), callEntered, oldParent);
             }
             Action<System.Windows.DependencyObject> func =
                 this.OnVisualParentChangedDependencyObject;
@@ -5360,8 +5360,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Action<System.Windows.UIElement> inboundBehavior = this.ParentLayoutInvalidated;
-                instanceObserver.Enter(typeof(FrameworkElement), inboundBehavior, child);
+                Action<System.Windows.UIElement> callEntered = this.ParentLayoutInvalidated;
+                instanceObserver.Enter(typeof(FrameworkElement), callEntered, child);
             }
             Action<System.Windows.UIElement> func =
                 this.ParentLayoutInvalidatedUIElement;
@@ -5404,8 +5404,8 @@ namespace FontAwesome.WPF.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                Func<System.Windows.DependencyProperty, bool> inboundBehavior = this.ShouldSerializeProperty;
-                instanceObserver.Enter(typeof(DependencyObject), inboundBehavior, dp);
+                Func<System.Windows.DependencyProperty, bool> callEntered = this.ShouldSerializeProperty;
+                instanceObserver.Enter(typeof(DependencyObject), callEntered, dp);
             }
             Func<System.Windows.DependencyProperty, bool> func =
                 this.ShouldSerializePropertyDependencyProperty;
@@ -5452,8 +5452,8 @@ namespace FontAwesome.WPF.Fakes
                 if (instanceObserver != null)
                 {
                     // The getter is bound by name. The true argument selects the getter.
-                    Func<int> inboundBehavior = (Func<int>)StubRuntime.BindProperty(typeof(Func<int>), this, typeof(FrameworkElement), "VisualChildrenCount", true, typeof(int));
-                    instanceObserver.Enter(typeof(FrameworkElement), inboundBehavior);
+                    Func<int> callEntered = (Func<int>)StubRuntime.BindProperty(typeof(Func<int>), this, typeof(FrameworkElement), "VisualChildrenCount", true, typeof(int));
+                    instanceObserver.Enter(typeof(FrameworkElement), callEntered);
                 }
                 Func<int> func =
                     this.VisualChildrenCountGet;
