@@ -140,7 +140,7 @@ namespace FontAwesome.WPF.Fakes
                 // builds a Func delegate for the getter, and the observer sees it like a method.
                 IStubObserver observer = InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(UIElement), (Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(UIElement), "HasEffectiveKeyboardFocus", true, typeof(bool)));
+                    observer.Enter(typeof(UIElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(UIElement), "HasEffectiveKeyboardFocus", true, typeof(bool)));
                 FakesDelegates.Func<bool> stub = this.HasEffectiveKeyboardFocusGet;
                 if (stub != null) return stub();
                 if (___callBase) return base.HasEffectiveKeyboardFocus;
@@ -175,7 +175,7 @@ namespace FontAwesome.WPF.Fakes
                 // as is and is not copied or reset.
                 IStubObserver observer = InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(TextBlock), (Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IEnumerator<IInputElement>>), this, typeof(TextBlock), "HostedElementsCore", true, typeof(IEnumerator<IInputElement>)));
+                    observer.Enter(typeof(TextBlock), StubRuntime.BindProperty(typeof(FakesDelegates.Func<IEnumerator<IInputElement>>), this, typeof(TextBlock), "HostedElementsCore", true, typeof(IEnumerator<IInputElement>)));
                 FakesDelegates.Func<IEnumerator<IInputElement>> stub = this.HostedElementsCoreGet;
                 if (stub != null) return stub();
                 if (___callBase) return base.HostedElementsCore;
@@ -273,7 +273,7 @@ namespace FontAwesome.WPF.Fakes
                 // while the getter override itself lives in this stub.
                 IStubObserver observer = InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(UIElement), (Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(UIElement), "IsEnabledCore", true, typeof(bool)));
+                    observer.Enter(typeof(UIElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(UIElement), "IsEnabledCore", true, typeof(bool)));
                 FakesDelegates.Func<bool> stub = this.IsEnabledCoreGet;
                 if (stub != null) return stub();
                 if (___callBase) return base.IsEnabledCore;
@@ -295,7 +295,7 @@ namespace FontAwesome.WPF.Fakes
                 // to BindProperty.
                 IStubObserver observer = InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(TextBlock), (Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IEnumerator>), this, typeof(TextBlock), "LogicalChildren", true, typeof(IEnumerator)));
+                    observer.Enter(typeof(TextBlock), StubRuntime.BindProperty(typeof(FakesDelegates.Func<IEnumerator>), this, typeof(TextBlock), "LogicalChildren", true, typeof(IEnumerator)));
                 FakesDelegates.Func<IEnumerator> stub = this.LogicalChildrenGet;
                 if (stub != null) return stub();
                 if (___callBase) return base.LogicalChildren;
@@ -1850,7 +1850,7 @@ namespace FontAwesome.WPF.Fakes
                 // cannot serve.
                 IStubObserver observer = InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(TextBlock), (Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(TextBlock), "VisualChildrenCount", true, typeof(int)));
+                    observer.Enter(typeof(TextBlock), StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(TextBlock), "VisualChildrenCount", true, typeof(int)));
                 FakesDelegates.Func<int> stub = this.VisualChildrenCountGet;
                 if (stub != null) return stub();
                 if (___callBase) return base.VisualChildrenCount;
