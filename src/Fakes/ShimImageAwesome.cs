@@ -237,7 +237,7 @@ namespace FontAwesome.WPF.Fakes
                 // A null instance argument means every newly constructed object runs this delegate
                 // instead of the real parameterless constructor, and the delegate receives the
                 // object being built.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.ImageAwesome), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.ImageAwesome), null, ".ctor", typeof(void), global::System.Type.EmptyTypes);
             }
         }
 
@@ -280,7 +280,7 @@ namespace FontAwesome.WPF.Fakes
                 // Uncurrify turns the parameterless delegate into one that also takes the
                 // receiving object; passing Instance limits the replacement to the object this
                 // shim wraps.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::FontAwesome.WPF.ImageAwesome, global::FontAwesome.WPF.FlipOrientation>(), typeof(global::FontAwesome.WPF.ImageAwesome), Instance, "get_FlipOrientation", typeof(global::FontAwesome.WPF.FlipOrientation), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::FontAwesome.WPF.ImageAwesome, global::FontAwesome.WPF.FlipOrientation>(), typeof(global::FontAwesome.WPF.ImageAwesome), Instance, "get_FlipOrientation", typeof(global::FontAwesome.WPF.FlipOrientation), global::System.Type.EmptyTypes);
             }
         }
 
@@ -308,7 +308,7 @@ namespace FontAwesome.WPF.Fakes
             {
                 // The delegate's result is returned in place of the instance's real Foreground for
                 // this object only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::FontAwesome.WPF.ImageAwesome, global::System.Windows.Media.Brush>(), typeof(global::FontAwesome.WPF.ImageAwesome), Instance, "get_Foreground", typeof(global::System.Windows.Media.Brush), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::FontAwesome.WPF.ImageAwesome, global::System.Windows.Media.Brush>(), typeof(global::FontAwesome.WPF.ImageAwesome), Instance, "get_Foreground", typeof(global::System.Windows.Media.Brush), global::System.Type.EmptyTypes);
             }
         }
 
@@ -335,7 +335,7 @@ namespace FontAwesome.WPF.Fakes
             set
             {
                 // Only this wrapped instance reports the delegate's icon value.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::FontAwesome.WPF.ImageAwesome, global::FontAwesome.WPF.FontAwesomeIcon>(), typeof(global::FontAwesome.WPF.ImageAwesome), Instance, "get_Icon", typeof(global::FontAwesome.WPF.FontAwesomeIcon), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::FontAwesome.WPF.ImageAwesome, global::FontAwesome.WPF.FontAwesomeIcon>(), typeof(global::FontAwesome.WPF.ImageAwesome), Instance, "get_Icon", typeof(global::FontAwesome.WPF.FontAwesomeIcon), global::System.Type.EmptyTypes);
             }
         }
 
@@ -431,7 +431,7 @@ namespace FontAwesome.WPF.Fakes
             set
             {
                 // The delegate's result is returned in place of Rotation for this instance only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::FontAwesome.WPF.ImageAwesome, double>(), typeof(global::FontAwesome.WPF.ImageAwesome), Instance, "get_Rotation", typeof(double), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::FontAwesome.WPF.ImageAwesome, double>(), typeof(global::FontAwesome.WPF.ImageAwesome), Instance, "get_Rotation", typeof(double), global::System.Type.EmptyTypes);
             }
         }
 
@@ -498,7 +498,7 @@ namespace FontAwesome.WPF.Fakes
             set
             {
                 // Only this instance's SpinDuration getter is replaced.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::FontAwesome.WPF.ImageAwesome, double>(), typeof(global::FontAwesome.WPF.ImageAwesome), Instance, "get_SpinDuration", typeof(double), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::FontAwesome.WPF.ImageAwesome, double>(), typeof(global::FontAwesome.WPF.ImageAwesome), Instance, "get_SpinDuration", typeof(double), global::System.Type.EmptyTypes);
             }
         }
 
@@ -524,7 +524,7 @@ namespace FontAwesome.WPF.Fakes
             set
             {
                 // Only this instance's Spin getter is replaced.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::FontAwesome.WPF.ImageAwesome, bool>(), typeof(global::FontAwesome.WPF.ImageAwesome), Instance, "get_Spin", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::FontAwesome.WPF.ImageAwesome, bool>(), typeof(global::FontAwesome.WPF.ImageAwesome), Instance, "get_Spin", typeof(bool), global::System.Type.EmptyTypes);
             }
         }
 
@@ -551,7 +551,7 @@ namespace FontAwesome.WPF.Fakes
             {
                 // The type initializer is replaced, so any static setup done by the real one is
                 // skipped.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::FontAwesome.WPF.ImageAwesome), ".cctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::FontAwesome.WPF.ImageAwesome), ".cctor", typeof(void), global::System.Type.EmptyTypes);
             }
         }
         /// <summary>
@@ -569,7 +569,7 @@ namespace FontAwesome.WPF.Fakes
                 [ShimMethodAttribute("get_FlipOrientation", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.ImageAwesome), null, "get_FlipOrientation", typeof(global::FontAwesome.WPF.FlipOrientation), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.ImageAwesome), null, "get_FlipOrientation", typeof(global::FontAwesome.WPF.FlipOrientation), global::System.Type.EmptyTypes);
                 }
             }
 
@@ -597,7 +597,7 @@ namespace FontAwesome.WPF.Fakes
                 {
                     // Applies to all instances; the delegate receives the instance whose
                     // Foreground is read.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.ImageAwesome), null, "get_Foreground", typeof(global::System.Windows.Media.Brush), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.ImageAwesome), null, "get_Foreground", typeof(global::System.Windows.Media.Brush), global::System.Type.EmptyTypes);
                 }
             }
 
@@ -623,7 +623,7 @@ namespace FontAwesome.WPF.Fakes
                 set
                 {
                     // Applies to all instances.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.ImageAwesome), null, "get_Icon", typeof(global::FontAwesome.WPF.FontAwesomeIcon), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.ImageAwesome), null, "get_Icon", typeof(global::FontAwesome.WPF.FontAwesomeIcon), global::System.Type.EmptyTypes);
                 }
             }
 
@@ -649,7 +649,7 @@ namespace FontAwesome.WPF.Fakes
                 set
                 {
                     // Applies to all instances.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.ImageAwesome), null, "get_Rotation", typeof(double), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.ImageAwesome), null, "get_Rotation", typeof(double), global::System.Type.EmptyTypes);
                 }
             }
 
@@ -675,7 +675,7 @@ namespace FontAwesome.WPF.Fakes
                 set
                 {
                     // Applies to all instances.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.ImageAwesome), null, "get_SpinDuration", typeof(double), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.ImageAwesome), null, "get_SpinDuration", typeof(double), global::System.Type.EmptyTypes);
                 }
             }
 
@@ -701,7 +701,7 @@ namespace FontAwesome.WPF.Fakes
                 set
                 {
                     // Applies to all instances.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.ImageAwesome), null, "get_Spin", typeof(bool), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.ImageAwesome), null, "get_Spin", typeof(bool), global::System.Type.EmptyTypes);
                 }
             }
 

@@ -95,7 +95,7 @@ namespace FontAwesome.WPF.Converters.Fakes
             {
                 // Passes null as the instance because a constructor shim cannot belong to one
                 // object that does not exist yet.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.Converters.CssClassNameConverter), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.Converters.CssClassNameConverter), null, ".ctor", typeof(void), global::System.Type.EmptyTypes);
             }
         }
 
@@ -190,7 +190,7 @@ namespace FontAwesome.WPF.Converters.Fakes
             {
                 // An empty parameter list selects the getter; get_Mode is the name the compiler
                 // gives the Mode property's accessor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::FontAwesome.WPF.Converters.CssClassNameConverter, global::FontAwesome.WPF.Converters.CssClassConverterMode>(), typeof(global::FontAwesome.WPF.Converters.CssClassNameConverter), this.Instance, "get_Mode", typeof(global::FontAwesome.WPF.Converters.CssClassConverterMode), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::FontAwesome.WPF.Converters.CssClassNameConverter, global::FontAwesome.WPF.Converters.CssClassConverterMode>(), typeof(global::FontAwesome.WPF.Converters.CssClassNameConverter), this.Instance, "get_Mode", typeof(global::FontAwesome.WPF.Converters.CssClassConverterMode), global::System.Type.EmptyTypes);
             }
         }
 
@@ -247,7 +247,7 @@ namespace FontAwesome.WPF.Converters.Fakes
             set
             {
                 // Registered as non-public static because a static constructor is never public.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::FontAwesome.WPF.Converters.CssClassNameConverter), ".cctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::FontAwesome.WPF.Converters.CssClassNameConverter), ".cctor", typeof(void), global::System.Type.EmptyTypes);
             }
         }
 
@@ -305,7 +305,7 @@ namespace FontAwesome.WPF.Converters.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Mode", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.Converters.CssClassNameConverter), null, "get_Mode", typeof(global::FontAwesome.WPF.Converters.CssClassConverterMode), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.Converters.CssClassNameConverter), null, "get_Mode", typeof(global::FontAwesome.WPF.Converters.CssClassConverterMode), global::System.Type.EmptyTypes);
                 }
             }
 

@@ -91,7 +91,7 @@ namespace FontAwesome.WPF.Converters.Fakes
             {
                 // Passes a null instance because no object exists yet when a constructor shim is
                 // installed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.Converters.DescriptionConverter), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.Converters.DescriptionConverter), null, ".ctor", typeof(void), global::System.Type.EmptyTypes);
             }
         }
 

@@ -89,7 +89,7 @@ namespace FontAwesome.WPF.Converters.Fakes
             {
                 // The instance is null because the object does not exist yet when a constructor
                 // shim is installed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.Converters.ImageSourceConverter), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::FontAwesome.WPF.Converters.ImageSourceConverter), null, ".ctor", typeof(void), global::System.Type.EmptyTypes);
             }
         }
 
