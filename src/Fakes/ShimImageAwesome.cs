@@ -71,10 +71,8 @@ namespace FontAwesome.WPF.Fakes
         /// </summary>
         public ShimImageAwesome Bind(global::FontAwesome.WPF.IFlippable target)
         {
-            // The cast to object makes this a reference comparison, so any == operator declared on
-            // the interface's implementers is never consulted and a null target always throws
-            // here.
-            if ((object)target == null)
+            // A null target always throws here, before anything is bound.
+            if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }
@@ -92,9 +90,8 @@ namespace FontAwesome.WPF.Fakes
         /// </summary>
         public ShimImageAwesome Bind(global::FontAwesome.WPF.IRotatable target)
         {
-            // Same reference-only null test as the IFlippable overload: the check never goes
-            // through a user-defined equality operator.
-            if ((object)target == null)
+            // Same null test as the IFlippable overload.
+            if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }
@@ -114,7 +111,7 @@ namespace FontAwesome.WPF.Fakes
         {
             // A null target is rejected before reaching the runtime, so the shim is never
             // registered against a missing object.
-            if ((object)target == null)
+            if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }
@@ -131,8 +128,8 @@ namespace FontAwesome.WPF.Fakes
         /// </summary>
         public ShimImageAwesome Bind(global::System.Windows.IInputElement target)
         {
-            // The framework interfaces bound below are compared with plain ==, unlike the
-            // library's own interfaces above, which go through an object cast first.
+            // The framework interfaces bound below are checked for null the same way as the
+            // library's own interfaces above.
             if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
